@@ -1,0 +1,10 @@
+internal abstract class CommandBase
+{
+	internal virtual void Invoke()
+	{
+	}
+
+	internal virtual void Undo()
+	{
+	}
+}

@@ -1,0 +1,12 @@
+internal class FieldSelection
+{
+	internal string Field;
+
+	internal bool HasField
+	{
+		get
+		{
+			return Field != "";
+		}
+	}
+}
