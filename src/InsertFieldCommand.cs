@@ -23,7 +23,7 @@ internal class InsertFieldCommand : CommandBase
 		}
 		else
 		{
-			(new InsertFieldDialogCommand()).Invoke();
+			new InsertFieldDialogCommand().Invoke();
 		}
 		// Refreshes the InsertField command state after either path.
 		AppHost.Instance.UpdateCommand("InsertField");
